@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class OpponentControl : MonoBehaviour
+{
+    public float accelerationSensitivity, brakeSensitivity, accelerationWander, boostCooldown, boostTime;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class ProgressTracker : MonoBehaviour
+{
+    public float raceCompletion, progressDistance;
+}

@@ -1,0 +1,5 @@
+public class RaceManager
+{
+    public static RaceManager I = new();
+    public ProgressTracker playerPT;
+}

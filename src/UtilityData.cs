@@ -1,0 +1,4 @@
+public static class UtilityData
+{
+    public static int difficultyRace;
+}
