@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine: only the members called here. StartCoroutine runs a routine
-// through at once, without the wait.
+// at once, with no wait.
 using System.Reflection;
 
 namespace UnityEngine;
